@@ -505,7 +505,7 @@ namespace WindowsApplication1
             if (dataGridView2.RowCount == 1)
             {
                 MessageBox.Show("对不起，没有找到相关的信息！");
-                dataGridView2.DataSource = "";
+                dataGridView2.DataSource = null;
             }
         }
 

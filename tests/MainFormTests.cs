@@ -14,5 +14,13 @@ namespace WindowsApplication1.Tests
             Assert.False(Ui.Get<ToolStripMenuItem>(main, "财务管理ToolStripMenuItem1").Visible);
             main.Dispose();
         }
+
+        [Fact]
+        public void StartWithAdministratorAccountShowsFinanceMenu()
+        {
+            var main = Ui.Start("000000");
+            Assert.True(Ui.Get<ToolStripMenuItem>(main, "财务管理ToolStripMenuItem1").Visible);
+            main.Dispose();
+        }
     }
 }
