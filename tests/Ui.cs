@@ -105,8 +105,8 @@ namespace WindowsApplication1.Tests
             return new Random(Guid.NewGuid().GetHashCode()).Next(10000000, 99999999).ToString();
         }
 
-        /// <summary>Writes a test's own rows straight into the database.</summary>
-        public static void Sql(string sql, params object[] values)
+        /// <summary>Writes a test's own rows straight into the database, or reads one value.</summary>
+        public static object Sql(string sql, params object[] values)
         {
             using (SqlConnection con = new DatabaseHelper().GetCon())
             {
@@ -114,7 +114,7 @@ namespace WindowsApplication1.Tests
                 var cmd = new SqlCommand(sql, con);
                 for (int i = 0; i < values.Length; i++)
                     cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                cmd.ExecuteNonQuery();
+                return cmd.ExecuteScalar();
             }
         }
     }

@@ -263,13 +263,14 @@ class Session
     {
         byte doneToken = inProc ? (byte)0xff : (byte)0xfd;
         int affected = 0;
-        bool failed = false;
+        bool failed = false, results = false;
         try
         {
             using var reader = cmd.ExecuteReader();
             do
             {
                 if (reader.FieldCount == 0) continue;
+                results = true;
                 WriteColumns(reader, w);
                 long rows = 0;
                 while (reader.Read())
@@ -277,7 +278,7 @@ class Session
                     WriteRow(reader, w);
                     rows++;
                 }
-                w.Done(doneToken, 0x11, rows);
+                w.Done(doneToken, 0x11, rows, 0xc1);
             } while (reader.NextResult());
             affected = reader.RecordsAffected;
         }
@@ -288,6 +289,8 @@ class Session
         }
         if (inProc)
         {
+            // The client takes a statement's row count from DONEINPROC, not from DONEPROC.
+            if (!failed && !results) w.Done(0xff, 0x11, Math.Max(affected, 0));
             w.Byte(0x79); w.Int(failed ? 1 : 0);
         }
         ushort status = failed ? (ushort)0x02 : affected >= 0 ? (ushort)0x10 : (ushort)0;
@@ -386,8 +389,9 @@ class Writer
     {
         Byte((byte)s.Length); Bytes(Encoding.Unicode.GetBytes(s));
     }
-    public void Done(byte token, ushort status, long count)
+    /// <summary>DONE, DONEPROC or DONEINPROC; the client counts rows of statements other than SELECT (0xc1).</summary>
+    public void Done(byte token, ushort status, long count, ushort command = 0xc5)
     {
-        Byte(token); UShort(status); UShort(0xc1); Bytes(BitConverter.GetBytes(count));
+        Byte(token); UShort(status); UShort(command); Bytes(BitConverter.GetBytes(count));
     }
 }
