@@ -37,7 +37,7 @@ fi
 
 dotnet build -v q --nologo tests/Tests.csproj > /tmp/build.log || { cat /tmp/build.log; exit 1; }
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-xvfb-run -a -s '-screen 0 1280x1024x24' mono "$runner" tests/bin/Debug/net48/WindowsApplication1.Tests.dll \
+timeout 900 xvfb-run -a -s '-screen 0 1280x1024x24' mono "$runner" tests/bin/Debug/net48/WindowsApplication1.Tests.dll \
     -parallel none -noshadow 2>&1 | tee /tmp/xunit.log
 status=${PIPESTATUS[0]}
 summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' /tmp/xunit.log | tail -1)

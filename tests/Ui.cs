@@ -17,7 +17,6 @@ namespace WindowsApplication1.Tests
     static class Ui
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-        static readonly HashSet<Form> answered = new HashSet<Form>();
 
         public static MainForm Start(string account)
         {
@@ -63,20 +62,22 @@ namespace WindowsApplication1.Tests
         public static List<string> Run(Action action, Action<Form> dialog = null)
         {
             var texts = new List<string>();
+            var answered = new HashSet<Form>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (var f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.Modal || answered.Contains(f)) continue;
-                    answered.Add(f);
                     if (f.GetType().Name == "MessageBoxForm")
                     {
+                        answered.Add(f);
                         texts.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
                         f.Close();
                     }
                     else if (dialog != null)
                     {
+                        answered.Add(f);
                         dialog(f);
                     }
                 }
@@ -89,7 +90,9 @@ namespace WindowsApplication1.Tests
             }
             finally
             {
+                // Disposed here, not left to finalizers that would run when the tests' domain unloads.
                 timer.Dispose();
+                foreach (var f in answered) f.Dispose();
             }
             return texts;
         }
