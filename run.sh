@@ -36,7 +36,7 @@ if [ "$what" = start ]; then
 fi
 
 dotnet build -v q --nologo tests/Tests.csproj > /tmp/build.log || { cat /tmp/build.log; exit 1; }
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}" -path '*xunit.runner.console/2.9.3/tools/net48/xunit.console.exe' | head -1)
 timeout 900 xvfb-run -a -s '-screen 0 1280x1024x24' mono "$runner" tests/bin/Debug/net48/WindowsApplication1.Tests.dll \
     -parallel none -noshadow 2>&1 | tee /tmp/xunit.log
 status=${PIPESTATUS[0]}
