@@ -120,7 +120,7 @@ namespace WindowsApplication1.Tests
             AccountTests.Savings(main, "cunkuanbt", b, "secret1", "20");
             var form = Ui.Open<FinanceForm>(main, "财务管理ToolStripMenuItem1");
             var grid = Ui.Grid(form, "dataGridView1");
-            System.Func<string, object[]> column = name => grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[name].Value).ToArray();
+            System.Func<string, object[]> column = name => Ui.Column(form, "dataGridView1", name);
 
             Ui.Click(form, "hukoubt");
             Assert.Contains(a, column("银行账号"));

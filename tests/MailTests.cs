@@ -15,9 +15,7 @@ namespace WindowsApplication1.Tests
             Ui.Type(form, "jijianrentB", sender);
             Ui.Type(form, "shoujianrentB", "收件人");
             Ui.Type(form, "zhongliangtB", weight);
-            string[] combos = { "shengfencomb", "shicomb", "qucomb" };
-            for (int i = 0; i < region.Length; i++)
-                Ui.Get<ComboBox>(form, combos[i]).SelectedItem = region[i];
+            Ui.ChooseRegion(form, region);
             Ui.Get<DateTimePicker>(form, "dateTimePicker1").Value = date;
             var texts = Ui.Click(form, "quedingbt");
             form.Close();

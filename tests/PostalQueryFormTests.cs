@@ -23,22 +23,14 @@ namespace WindowsApplication1.Tests
                 Ui.Type(form, "zhongliangdatxt", high);
             }
             if (date != null) Ui.Get<DateTimePicker>(form, "dateTimePicker1").Value = date.Value;
-            string[] combos = { "shengfencomb", "shicomb", "qucomb" };
-            for (int i = 0; i < region.Length; i++)
-            {
-                // A blanked combo box keeps its selection under Mono; clear it as .NET's would be.
-                Ui.Get<ComboBox>(form, combos[i]).SelectedIndex = -1;
-                Ui.Get<ComboBox>(form, combos[i]).SelectedItem = region[i];
-            }
+            Ui.ChooseRegion(form, region);
             return Ui.Click(form, "cxbut");
         }
 
         /// <summary>The senders of the rows the grid shows.</summary>
         internal static List<string> Senders(PostalQueryForm form)
         {
-            var grid = Ui.Grid(form, "dataGridView2");
-            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
-                .Select(r => r.Cells["寄件人"].Value.ToString()).ToList();
+            return Ui.Column(form, "dataGridView2", "寄件人").Select(v => v.ToString()).ToList();
         }
 
         [Fact]

@@ -17,12 +17,6 @@ namespace WindowsApplication1.Tests
             return Ui.Click(form, "quedingbt");
         }
 
-        internal static object[] Column(SavingsQueryForm form, string column)
-        {
-            return Ui.Grid(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
-                .Select(r => r.Cells[column].Value).ToArray();
-        }
-
         [Fact]
         public void LoggedInAccountSeesItsBalanceSavingsRemittancesAndLoans()
         {
@@ -38,13 +32,13 @@ namespace WindowsApplication1.Tests
             Assert.Equal("张三", Ui.Get<TextBox>(form, "xingmingtB").Text);
             Assert.True(Ui.Get<Button>(form, "yecxbt").Enabled);
             Ui.Click(form, "yecxbt");
-            Assert.Equal(70m, decimal.Parse(Column(form, "余额").Single().ToString()));
+            Assert.Equal(70m, decimal.Parse(Ui.Column(form, "dataGridView1", "余额").Single().ToString()));
             Ui.Click(form, "cqcxbt");
-            Assert.Equal("存款", Column(form, "存取类型").Single());
+            Assert.Equal("存款", Ui.Column(form, "dataGridView1", "存取类型").Single());
             Ui.Click(form, "hkcxbt");
-            Assert.Equal(other, Column(form, "汇款人账号").Single());
+            Assert.Equal(other, Ui.Column(form, "dataGridView1", "汇款人账号").Single());
             Ui.Click(form, "dkcxbt");
-            Assert.Equal("未还", Column(form, "还款状态").Single());
+            Assert.Equal("未还", Ui.Column(form, "dataGridView1", "还款状态").Single());
             Ui.Click(form, "qingkongbt");
             Assert.Null(Ui.Grid(form, "dataGridView1").DataSource);
             main.Dispose();

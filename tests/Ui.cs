@@ -102,6 +102,25 @@ namespace WindowsApplication1.Tests
             return Get<DataGridView>(form, name);
         }
 
+        /// <summary>The values of one column of a grid, its new-row placeholder left out.</summary>
+        public static object[] Column(Form form, string grid, string column)
+        {
+            return Grid(form, grid).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => r.Cells[column].Value).ToArray();
+        }
+
+        /// <summary>Picks province, city and district in a form's three region combo boxes.</summary>
+        public static void ChooseRegion(Form form, string[] region)
+        {
+            string[] combos = { "shengfencomb", "shicomb", "qucomb" };
+            for (int i = 0; i < region.Length; i++)
+            {
+                // A blanked combo box keeps its selection under Mono; clear it as .NET's would be.
+                Get<ComboBox>(form, combos[i]).SelectedIndex = -1;
+                Get<ComboBox>(form, combos[i]).SelectedItem = region[i];
+            }
+        }
+
         /// <summary>A fresh account number no other test uses.</summary>
         public static string NewAccount()
         {
