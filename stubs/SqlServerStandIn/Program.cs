@@ -193,15 +193,14 @@ class Session
         Execute(cmd, w, true);
     }
 
-    /// <summary>Reads one RPC value: NVARCHAR/VARCHAR/NCHAR (with PLP), NTEXT and INTN.</summary>
+    /// <summary>Reads one RPC value: NVARCHAR (with PLP), NTEXT and INTN, what AddWithValue sends.</summary>
     static object ReadValue(Reader r)
     {
         byte type = r.Byte();
         switch (type)
         {
-            case 0xe7: case 0xef: case 0xa7: case 0xaf:
+            case 0xe7:
                 {
-                    bool unicode = type == 0xe7 || type == 0xef;
                     int max = r.UShort();
                     r.Skip(5);
                     byte[] data;
@@ -218,7 +217,7 @@ class Session
                         if (length == 0xffff) return null;
                         data = r.Take(length);
                     }
-                    return unicode ? Encoding.Unicode.GetString(data) : Encoding.Latin1.GetString(data);
+                    return Encoding.Unicode.GetString(data);
                 }
             case 0x63:
                 {
