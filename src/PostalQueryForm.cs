@@ -504,9 +504,15 @@ namespace WindowsApplication1
             // per search.
             if (dataGridView2.RowCount == 1)
             {
-                MessageBox.Show("对不起，没有找到相关的信息！");
+                // Cleared before the message: the message box paints the grid again while it
+                // waits, and a grid still holding the placeholder row would show it twice.
                 dataGridView2.DataSource = null;
+                MessageBox.Show("对不起，没有找到相关的信息！");
             }
+            // Clearing the data source removes the columns while the grid is still painting; what
+            // is left of this paint pass is skipped.
+            if (dataGridView2.ColumnCount == 0)
+                e.Handled = true;
         }
 
         private void zhongliangcx_CheckedChanged_1(object sender, EventArgs e)

@@ -66,12 +66,18 @@ namespace WindowsApplication1.Tests
         [Fact]
         public void SearchMistakesAndNoMatchShowTheirMessages()
         {
+            string sender = "D" + Ui.NewAccount();
+            Ui.Sql("insert into tb_youjian(类型,寄件人,收件人,重量,地区,寄件时间) values ('1',@p0,'收',900500,'江苏省','2001-02-03')", sender);
             var main = Ui.Start("123456");
             var form = Ui.Open<PostalQueryForm>(main, "邮政ToolStripMenuItem");
             Assert.Equal(new[] { "请选择查询条件！" }, Ui.Click(form, "cxbut"));
             Assert.Equal(new[] { "不能为空" }, Search(form, "5", "", null));
             Assert.Equal(new[] { "对不起，没有找到相关的信息！" }, Search(form, "900000", "900001", null));
             Assert.Empty(Senders(form));
+            // Mono hides a control whose paint threw.
+            Assert.True(Ui.Grid(form, "dataGridView2").Visible);
+            Assert.Empty(Search(form, "900000", "900999", null));
+            Assert.Equal(new[] { sender }, Senders(form));
             main.Dispose();
         }
     }
