@@ -62,6 +62,9 @@ namespace WindowsApplication1
                     this.财务管理ToolStripMenuItem1.Visible = true;
 
                 }
+                sdr.Close();
+                cmd.Dispose();
+                con.Close();
             }
 
         }

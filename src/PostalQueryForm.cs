@@ -494,8 +494,9 @@ namespace WindowsApplication1
                 e.PaintBackground(e.CellBounds, true);
                 e.Graphics.DrawString((e.RowIndex + 1).ToString(),
                     this.Font,
-                   new SolidBrush(Color.Black),
+                   Brushes.Black,
                    e.CellBounds, strFormat);
+                strFormat.Dispose();
                 e.Handled = true;
             }
 
