@@ -485,7 +485,7 @@ namespace WindowsApplication1
         /// Draws the 1-based row number into the row header cell (column -1) and marks the paint
         /// handled so the default header glyph is not drawn over it.
         /// </summary>
-        private void dataGridView1_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        private void dataGridView2_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.ColumnIndex == -1 && e.RowIndex > -1)
             {
