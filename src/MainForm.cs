@@ -93,9 +93,7 @@ namespace WindowsApplication1
 
         private void 平信业务ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string type = "1";
-            string typee = "平信业务";
-            pingxin p = new pingxin(type,typee);
+            pingxin p = new pingxin("1","平信业务");
             p.MdiParent = this;
             p.Show();
             
@@ -103,9 +101,7 @@ namespace WindowsApplication1
 
         private void 快递业务ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string type2 = "2";
-            string typee2 = "快递业务";
-            ExpressBusinessForm k = new ExpressBusinessForm(type2, typee2);
+            ExpressBusinessForm k = new ExpressBusinessForm("2", "快递业务");
             k.MdiParent = this;
             k.Show();
         
@@ -117,9 +113,7 @@ namespace WindowsApplication1
         /// </summary>
         private void 包裹业务ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string type3 = "3";
-            string typee3 = "包裹业务";
-            ExpressBusinessForm p = new ExpressBusinessForm(type3, typee3);
+            ExpressBusinessForm p = new ExpressBusinessForm("3", "包裹业务");
             p.MdiParent = this;
             p.Show();
         }

@@ -114,8 +114,7 @@ namespace WindowsApplication1
             // The picker text is reparsed and reformatted as yyyy-MM-dd so the procedures receive
             // a date-only string; gettimetxtb is hidden and serves only as the carrier for
             // @gettime.
-            string zhongyoutime = Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd");
-            this.gettimetxtb.Text = zhongyoutime;
+            this.gettimetxtb.Text = Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd");
             // The region key is the plain concatenation of province, city and district text with
             // no separator, e.g. province + city + district; any empty level simply drops out of
             // the string.
@@ -127,8 +126,8 @@ namespace WindowsApplication1
             // branch and land the same value in both.
             if (this.zhongliangxiaotxt.Text != "" && this.zhongliangdatxt.Text != "")
             {
-                int xiaozhongliang = Convert.ToInt32(this.zhongliangxiaotxt.Text.ToString());
-                int dazhongliang = Convert.ToInt32(this.zhongliangdatxt.Text.ToString());
+                int xiaozhongliang = Convert.ToInt32(this.zhongliangxiaotxt.Text);
+                int dazhongliang = Convert.ToInt32(this.zhongliangdatxt.Text);
                 if(xiaozhongliang < dazhongliang)
                 {
                     this.atxtb.Text =this.zhongliangxiaotxt .Text ;

@@ -155,7 +155,7 @@ namespace WindowsApplication1
             string newStr = "select bankmaster from tb_hukou where bankID=@bankID";
 
             SqlCommand command = new SqlCommand(newStr, mycon);
-            command.Parameters.AddWithValue("@bankID", zhanghaotB.Text.ToString());
+            command.Parameters.AddWithValue("@bankID", zhanghaotB.Text);
             SqlDataReader reader = command.ExecuteReader();
             while (reader.Read())
                 this.xingmingtB.Text = reader["bankmaster"].ToString();
