@@ -6,18 +6,18 @@ namespace WindowsApplication1
 {
     /// <summary>
     /// Registers one mail item in tb_youjian. type is the type code stored with it (2 快递,
-    /// 3 包裹; pingxin passes 1), typee the title of the window.
+    /// 3 包裹; pingxin passes 1), title the window's caption.
     /// </summary>
     public partial class ExpressBusinessForm : Form
     {
         DatabaseHelper dbclass = new DatabaseHelper();
         string leixing;
 
-        public ExpressBusinessForm(string type, string typee)
+        public ExpressBusinessForm(string type, string title)
         {
             InitializeComponent();
             leixing = type;
-            this.Text = typee;
+            this.Text = title;
         }
 
         private void ExpressBusinessForm_Load(object sender, EventArgs e)

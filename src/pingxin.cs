@@ -5,8 +5,8 @@ namespace WindowsApplication1
     /// </summary>
     public class pingxin : ExpressBusinessForm
     {
-        public pingxin(string type, string typee)
-            : base(type, typee)
+        public pingxin(string type, string title)
+            : base(type, title)
         {
         }
     }
